@@ -1177,7 +1177,7 @@ namespace Daldetec
 			/// <summary>
 			/// Strings use type byte 0x0A. 2131361832 is 0x7F0A0028, entry 40. The fields are not
 			/// in numeric order: for example, abc_search_hint (entry 48) follows
-			/// abc_font_family_title_material (entry 61). Values must not be assumed to rise with
+			/// abc_font_family_title_material (entry 69). Values must not be assumed to rise with
 			/// the field order.
 			/// </summary>
 			public const int abc_action_bar_home_description = 2131361832;
